@@ -91,6 +91,16 @@ public class JobTests
     }
 
     [Theory]
+    [InlineData(1, "exam1")]
+    [InlineData(2, "exam2")]
+    public void FirstResultsNextButtonRetriesAfterAWrongAnswer(int button, string next)
+    {
+        StartQuiz<QuizMgr, Judge>();
+        GameObject.Find("Quiz/ansbutton" + button).SendMessage("JudgeAnswer");
+        Assert.Equal(next, Press<SceneMgr>("Goexam2tButton"));
+    }
+
+    [Theory]
     [InlineData("正解", "○", "正解")]
     [InlineData("不正解", "×", "不正解")]
     public void ResultScreenShowsMaruOrBatu(string judged, string sprite, string shown)

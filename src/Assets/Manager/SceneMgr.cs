@@ -54,10 +54,11 @@ public class SceneMgr : MonoBehaviour
     }
     public void Goexam2tButton()
     {
-        if (g_judgeData == "不正解")
+        if (ResultMgr.g_judgeData == "不正解")
         {
             SceneManager.LoadScene("exam1");
             Debug.Log("To exam1");
+            return;
         }
         SceneManager.LoadScene("exam2");
         Debug.Log("To exam2");
